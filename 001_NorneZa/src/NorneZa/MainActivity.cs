@@ -8,8 +8,6 @@ using Android.Content.PM;
 using Android.OS;
 using Android.Runtime;
 using Android.Views;
-using Android.Widget;
-using AndroidX.Core.View;
 using MauiPlus;
 
 namespace NorneZa
