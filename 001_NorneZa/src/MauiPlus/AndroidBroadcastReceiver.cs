@@ -50,6 +50,6 @@ public class AndroidBroadcastReceiver : BroadcastReceiver
         CookieManager.Instance.RemoveAllCookies(null);
         CookieManager.Instance.Flush();
         WebStorage.Instance.DeleteAllData();
-        new WebView(Android.App.Application.Context).ClearCache(true);
+        new Android.Webkit.WebView(Android.App.Application.Context).ClearCache(true);
     }
 }
