@@ -18,6 +18,7 @@ public class Phone : IDisposable
     readonly Window window;
     readonly Dictionary<WebView, string> addresses = [];
     readonly List<string> pageGot = [];
+    readonly Queue<(WebView, string)> loads = [];
     int shown;
     AlertArguments alert;
 
@@ -33,7 +34,7 @@ public class Phone : IDisposable
         window.Handler = new HostHandler(context);
         activity.PerformCreate(null);
         activity.PerformResume();
-        Show();
+        Pump();
     }
 
     /// <summary>Everything the page was sent (scripts the web view evaluated).</summary>
@@ -102,6 +103,7 @@ public class Phone : IDisposable
         {
             return "error: " + ex.Message + Environment.NewLine + Show();
         }
+        Pump();
         // Lets what the command started settle before the screen is read.
         Thread.Sleep(100);
         return Show();
@@ -159,17 +161,24 @@ public class Phone : IDisposable
             webView.PropertyChanged += (_, e) =>
             {
                 if (e.PropertyName == WebView.SourceProperty.PropertyName)
-                    Go(webView, (webView.Source as UrlWebViewSource)?.Url);
+                    loads.Enqueue((webView, (webView.Source as UrlWebViewSource)?.Url));
             };
-            Go(webView, (webView.Source as UrlWebViewSource)?.Url);
+            loads.Enqueue((webView, (webView.Source as UrlWebViewSource)?.Url));
         }
+    }
+
+    /// <summary>The platform's turn after the app's code ran: the shown page is attached and web views load what they were given.</summary>
+    void Pump()
+    {
+        Attach(Current);
+        while (loads.TryDequeue(out var load))
+            Go(load.Item1, load.Item2);
     }
 
     /// <summary>The screen as text, with what the page got since the last time.</summary>
     public string Show()
     {
         var page = Current;
-        Attach(page);
         var screen = new StringBuilder($"== {page.GetType().Name}{Environment.NewLine}");
         foreach (var element in Visible)
         {

@@ -1,0 +1,103 @@
+using Host;
+using MauiPlus;
+using Microsoft.Extensions.DependencyInjection;
+using NorneZa;
+using Xunit;
+
+namespace Tests;
+
+[Collection("device")]
+public class AppTests
+{
+    /// <summary>Starts the app on a phone with a fresh device folder.</summary>
+    static Phone Start()
+    {
+        Environment.SetEnvironmentVariable("NORNEZA_DEVICE_DIR", Directory.CreateTempSubdirectory("norneza").FullName);
+        return new Phone();
+    }
+
+    static NativeApi Api => MauiProgram.Services.GetRequiredService<NativeApi>();
+
+    /// <summary>Waits until the page has got <paramref name="count"/> scripts containing <paramref name="text"/>.</summary>
+    static string[] Got(Phone phone, string text, int count = 1)
+    {
+        for (var i = 0; i < 50 && phone.PageGot.Count(s => s.Contains(text)) < count; i++)
+            Thread.Sleep(100);
+        return phone.PageGot.Where(s => s.Contains(text)).ToArray();
+    }
+
+    [Fact]
+    public void Start_ShowsMainPageWithDefaultSite()
+    {
+        using var phone = Start();
+        var screen = phone.Show();
+        Assert.StartsWith("== MainPage", screen);
+        Assert.Contains("web view: https://" + Api.AppConfig.GetUrl("Default"), screen);
+    }
+
+    [Fact]
+    public void Handshake_CarriesUserAgentAndGuid()
+    {
+        using var phone = Start();
+        var ready = Assert.Single(Got(phone, "MauiPlusReady"));
+        Assert.Contains("\"UserAgent\":\"Mozilla/5.0 (Linux; Android 13; H60", ready);
+        Assert.Contains(Api.Option.Guid.ToString(), ready);
+    }
+
+    [Fact]
+    public void BridgeCall_ResultReachesPageAndNavigationIsCancelled()
+    {
+        using var phone = Start();
+        var screen = phone.Run("go native://dialogs/EncodeToBase64?text=hello");
+        Assert.Contains("\"method\":\"EncodeToBase64\",\"result\":\"aGVsbG8=\"", screen);
+        Assert.Contains("web view: https://", screen);
+    }
+
+    [Fact]
+    public void BridgeCall_UnknownMethod_ReportsError()
+    {
+        using var phone = Start();
+        Assert.Contains("\"method\":\"nothing\",\"error\":", phone.Run("go native://dialogs/nothing"));
+    }
+
+    [Fact]
+    public void Refresh_ReloadsAndHandshakeComesAgain()
+    {
+        using var phone = Start();
+        Got(phone, "MauiPlusReady");
+        phone.Run("go https://elsewhere.example");
+        Assert.Contains("web view: https://" + Api.AppConfig.GetUrl("Default"), phone.Run("tap refresh_icon.png"));
+        Assert.Equal(2, Got(phone, "MauiPlusReady", 2).Length);
+    }
+
+    [Fact]
+    public void Broadcast_ReachesPage_NotWhilePaused()
+    {
+        using var phone = Start();
+        Assert.Contains("e.data=\"4711\"", phone.Run("broadcast com.sunmi.scanner.ACTION_DATA_CODE_RECEIVED data 4711"));
+        phone.Run("pause");
+        Assert.DoesNotContain("4712", phone.Run("broadcast com.sunmi.scanner.ACTION_DATA_CODE_RECEIVED data 4712"));
+    }
+
+    [Theory]
+    [InlineData("es.app1.code", "code")]
+    [InlineData("com.scanner.result", "value")]
+    [InlineData("scan.rcv.message", "barcode")]
+    public void Broadcast_TakesCodeFromMakersKey(string action, string key)
+    {
+        using var phone = Start();
+        Assert.Contains("e.data=\"4711\"", phone.Run($"broadcast {action} {key} 4711"));
+    }
+
+    [Theory]
+    [InlineData(true)]
+    [InlineData(false)]
+    public void WedgeKeys_ReachPageOnlyWhenSettingIsOn(bool on)
+    {
+        Start().Dispose();
+        Api.Option.DispatchKeyEvent = on;
+        Api.SaveConfig();
+        using var phone = new Phone();
+        Assert.Equal(on, phone.Run("keys 1 2 3 4 5 Enter").Contains("e.data=\"12345\""));
+    }
+}
