@@ -3,7 +3,6 @@ using Android.OS;
 using Com.Cydetra.Api;
 using Com.Cydetra.Printerlibrary;
 using Com.Cydetra.Printerlibrary.Common;
-using Java.IO;
 
 namespace MauiPlus;
 

@@ -72,7 +72,7 @@ namespace Com.Cydetra.Printerlibrary.Common {
 			if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
 				return;
 
-			((global::Java.Lang.Object) this).SetHandle (
+			SetHandle (
 					_members.InstanceMethods.StartCreateInstance ("()V", ((object) this).GetType (), null).Handle,
 					JniHandleOwnership.TransferLocalRef);
 			// The handle must be set before this call so that the Java constructor can reach the
