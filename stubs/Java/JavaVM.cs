@@ -276,10 +276,7 @@ public static class JavaVM
     {
         if (target is not Java.Lang.Object managed)
             return Run(Find(target.GetType(), name, signature), target, args);
-        var type = managed.GetType();
-        var method = type.GetInterfaces().SelectMany(i => i.GetMethods())
-            .Concat(Enumerable.Range(0, 32).Select(_ => type).TakeWhile(_ => (type = type.BaseType) != null).SelectMany(t => t.GetMethods()))
-            .Concat(managed.GetType().GetMethods())
+        var method = managed.GetType().GetInterfaces().SelectMany(i => i.GetMethods()).Concat(Declared(managed.GetType()))
             .FirstOrDefault(m => m.GetCustomAttribute<RegisterAttribute>(false) is { } r && r.Name == name && r.Signature == signature)
             ?? throw new MissingMethodException($"{managed.GetType()}: {name}{signature}");
         var connector = method.GetCustomAttribute<RegisterAttribute>(false).Connector;
@@ -301,6 +298,13 @@ public static class JavaVM
             throw;
         }
         return result is IntPtr handle ? Get(handle) : result;
+    }
+
+    static IEnumerable<MethodInfo> Declared(Type type)
+    {
+        for (; type != null; type = type.BaseType)
+            foreach (var m in type.GetMethods(BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly))
+                yield return m;
     }
 
     public static bool IsInstanceOf(object value, string className)
