@@ -4,6 +4,7 @@ using System.Text;
 using Android.Content;
 using Android.Runtime;
 using Android.Views;
+using View = Microsoft.Maui.Controls.View;
 using Microsoft.Extensions.DependencyInjection;
 using Microsoft.Maui.Controls.Internals;
 using Microsoft.Maui.Dispatching;
