@@ -7,8 +7,20 @@ using Xunit;
 namespace Tests;
 
 [Collection("device")]
-public class AppTests
+public class AppTests : IDisposable
 {
+    readonly string dir = Environment.GetEnvironmentVariable("NORNEZA_DEVICE_DIR");
+    readonly string model = Environment.GetEnvironmentVariable("NORNEZA_MODEL");
+
+    /// <summary>A model without the built-in USB printer, so that these tests do not depend on it.</summary>
+    public AppTests() => Environment.SetEnvironmentVariable("NORNEZA_MODEL", "X1");
+
+    public void Dispose()
+    {
+        Environment.SetEnvironmentVariable("NORNEZA_DEVICE_DIR", dir);
+        Environment.SetEnvironmentVariable("NORNEZA_MODEL", model);
+    }
+
     /// <summary>Starts the app on a phone with a fresh device folder.</summary>
     static Phone Start()
     {
@@ -40,7 +52,7 @@ public class AppTests
     {
         using var phone = Start();
         var ready = Assert.Single(Got(phone, "MauiPlusReady"));
-        Assert.Contains("\"UserAgent\":\"Mozilla/5.0 (Linux; Android 13; H60", ready);
+        Assert.Contains("\"UserAgent\":\"Mozilla/5.0 (Linux; Android 13; X1", ready);
         Assert.Contains(Api.Option.Guid.ToString(), ready);
     }
 

@@ -33,6 +33,8 @@ public class Phone : IDisposable
             .BuildServiceProvider());
         window = (Window)app.Application.CreateWindow(new ActivationState(context));
         window.Handler = new HostHandler(context);
+        // The alerts are subscribed to once the window's page has a handler.
+        window.Page.Handler = new HostHandler(context);
         activity.PerformCreate(null);
         activity.PerformResume();
         Pump();
