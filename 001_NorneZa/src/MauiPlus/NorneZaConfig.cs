@@ -59,7 +59,8 @@ public class NorneZaConfig
         try
         {
             using var httpClient = new HttpClient();
-            var res = await httpClient.GetStringAsync("https://config.example/norneza/");
+            // NORNEZA_CONFIG_URL points the fetch at another config server, such as one on this machine.
+            var res = await httpClient.GetStringAsync(Environment.GetEnvironmentVariable("NORNEZA_CONFIG_URL") ?? "https://config.example/norneza/");
             return FromString(res);
         }
         catch (Exception)
