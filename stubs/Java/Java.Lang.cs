@@ -42,8 +42,6 @@ public class Object : IJavaObject, IJavaPeerable
     }
 
     protected virtual void Dispose(bool disposing) { }
-
-    public override string ToString() => Stubs.JavaVM.Get(Handle) is { } java && java != this ? java.ToString() : base.ToString();
 }
 
 [Register("java/lang/Enum", DoNotGenerateAcw = true)]
