@@ -112,4 +112,15 @@ public class AppTests : IDisposable
         using var phone = new Phone();
         Assert.Equal(on, phone.Run("keys 1 2 3 4 5 Enter").Contains("e.data=\"12345\""));
     }
+
+    [Fact]
+    public void BluetoothPage_RendersHomeInsideLayout_OtherPathsNotFound()
+    {
+        using var phone = Start();
+        phone.Run("tap settings_icon.png");
+        phone.Run("tap 蓝牙");
+        Assert.Contains("<div id=\"app\">Not found", phone.Run("answer 确定"));
+        Assert.Contains("<div class=\"m-1\" style=\"height:99vh;width:99vw\"><h1>Hello, world!</h1>", phone.Run("path /ddd222"));
+        Assert.StartsWith("== ConfigPage", phone.Run("back"));
+    }
 }

@@ -5,6 +5,7 @@ using Android.Content;
 using Android.Runtime;
 using Android.Views;
 using View = Microsoft.Maui.Controls.View;
+using Microsoft.AspNetCore.Components.WebView.Maui;
 using Microsoft.Extensions.DependencyInjection;
 using Microsoft.Maui.Controls.Internals;
 using Microsoft.Maui.Dispatching;
@@ -85,6 +86,11 @@ public class Phone : IDisposable
                         Current.Navigation.PopAsync();
                     break;
                 case "go": Go(Visible.OfType<WebView>().First(), rest); break;
+                case "path":
+                    var blazor = Visible.OfType<BlazorWebView>().First();
+                    blazor.StartPath = rest;
+                    blazor.LoadAsync().GetAwaiter().GetResult();
+                    break;
                 case "broadcast":
                     var parts = rest.Split(' ', 3);
                     activity.SendBroadcast(new Intent(parts[0]).PutExtra(parts[1], parts[2]));
@@ -99,7 +105,7 @@ public class Phone : IDisposable
                     break;
                 case "pause": activity.PerformPause(); break;
                 case "resume": activity.PerformResume(); break;
-                default: return "commands: show, tap <text>, type <editor> <text>, pick <picker> <item>, answer <button>, back, go <url>, broadcast <action> <key> <code>, keys <key>..., pause, resume, quit";
+                default: return "commands: show, tap <text>, type <editor> <text>, pick <picker> <item>, answer <button>, back, go <url>, path <start path>, broadcast <action> <key> <code>, keys <key>..., pause, resume, quit";
             }
         }
         catch (Exception ex)
@@ -168,6 +174,8 @@ public class Phone : IDisposable
             };
             loads.Enqueue((webView, (webView.Source as UrlWebViewSource)?.Url));
         }
+        foreach (var blazor in page.GetVisualTreeDescendants().OfType<BlazorWebView>().Where(b => b.Html == null))
+            blazor.LoadAsync().GetAwaiter().GetResult();
     }
 
     /// <summary>The platform's turn after the app's code ran: the shown page is attached and web views load what they were given.</summary>
@@ -188,6 +196,7 @@ public class Phone : IDisposable
             var row = element switch
             {
                 WebView w => $"web view: {addresses.GetValueOrDefault(w)}",
+                BlazorWebView b => $"blazor web view {b.StartPath}: {System.Text.RegularExpressions.Regex.Replace(b.Html ?? "", @"\s+", " ")}",
                 Button b => $"button: {b.Text}",
                 ImageButton i => $"image button: {(i.Source as FileImageSource)?.File}",
                 Label l => $"label: {l.Text}",
