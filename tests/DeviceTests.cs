@@ -49,6 +49,7 @@ public class DeviceTests
         var reader = CardManager.Instance;
         byte[] select = { 0x00, 0xA4, 0x04, 0x00, 0x00 }, atr = new byte[32], resp = new byte[256];
 
+        reader.IcClose(0, atr, 0);
         Assert.Equal(-1, reader.IccCommand(0, select, select.Length, resp, resp.Length));
         Assert.Equal(12, reader.IccReset(0, atr, atr.Length));
         Assert.Equal("3B6800000073C84013009000", Convert.ToHexString(atr, 0, 12));
@@ -57,6 +58,20 @@ public class DeviceTests
         Assert.Equal(2, reader.IccCommand(0, new byte[] { 0x00, 0xB0, 0, 0, 0 }, 5, resp, resp.Length));
         Assert.Equal("6D00", Convert.ToHexString(resp, 0, 2));
         Assert.Equal(-1, reader.IccReset(1, atr, atr.Length));
+    }
+
+    [Fact]
+    public void CardOnThePrinterPortAnswersOnlyWhileThePortIsOpen()
+    {
+        File.WriteAllLines(Path.Combine(dir, "icc0"), ["3B6800000073C84013009000"]);
+        File.WriteAllText(Path.Combine(dir, "ttyHS1"), "");
+        var card = Card.Instance;
+        var atr = new byte[32];
+
+        Assert.Equal(-1, card.IC_Reset(atr, atr.Length));
+        Assert.Equal(0, card.Open("/dev/ttyHS1", 115200));
+        Assert.Equal(12, card.IC_Reset(atr, atr.Length));
+        card.Close();
     }
 
     [Fact]
