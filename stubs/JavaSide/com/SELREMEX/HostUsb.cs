@@ -1,5 +1,6 @@
-// Stand-in for the Java side of com.SELREMEX.HostUsb: the USB host link to a device. A device plugged in is a file in the device folder named
-// "usb-VVVV-PPPP" after its vendor and product id in hex, holding the bytes it sends in bulk; bytes sent to it are appended to "usb-VVVV-PPPP.out".
+// Stand-in for the Java side of com.SELREMEX.HostUsb: the USB host link to a device.
+// A device plugged in is a file in the device folder named "usb-VVVV-PPPP" after its vendor and product id in hex, holding the bytes
+// it sends in bulk; bytes sent to it are appended to "usb-VVVV-PPPP.out".
 
 namespace JavaSide.com.SELREMEX;
 

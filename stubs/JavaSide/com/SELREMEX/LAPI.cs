@@ -1,5 +1,6 @@
-// Stand-in for the Java side of com.SELREMEX.LAPI: the fingerprint sensor. The finger on it is the file "finger" in the device folder, an 8-bit grey
-// image of WIDTH x HEIGHT pixels row by row (white past the file's end); a template is derived from the image.
+// Stand-in for the Java side of com.SELREMEX.LAPI: the fingerprint sensor.
+// The finger on it is the file "finger" in the device folder, an 8-bit grey image of WIDTH x HEIGHT pixels row by row
+// (white past the file's end); a template is derived from the image.
 using System.Security.Cryptography;
 
 namespace JavaSide.com.SELREMEX;

@@ -1,5 +1,5 @@
-// Stand-in for the Java side of com.cydetra.api.Finger: the fingerprint sensor, the finger on it read as LAPI's is; a feature is the Base64 of
-// the template derived from the image.
+// Stand-in for the Java side of com.cydetra.api.Finger: the fingerprint sensor.
+// The finger on it is read as LAPI's is; a feature is the Base64 of the template derived from the image.
 using System.Runtime.InteropServices;
 using JavaSide.com.SELREMEX;
 using SkiaSharp;

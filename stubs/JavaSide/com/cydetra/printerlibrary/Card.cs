@@ -1,5 +1,5 @@
-// Stand-in for the Java side of com.cydetra.printerlibrary.Card: the card reader behind the printer module's port, reading the cards as CardManager
-// does (the IC card in slot "icc0", a PSAM in "psam" and its slot); -1 while the port is closed.
+// Stand-in for the Java side of com.cydetra.printerlibrary.Card: the card reader behind the printer module's port.
+// It reads the cards as CardManager does (the IC card in slot "icc0", a PSAM in "psam" and its slot); -1 while the port is closed.
 namespace JavaSide.com.cydetra.printerlibrary;
 
 public class Card : PrinterPort

@@ -1,5 +1,6 @@
-// Stand-in for the Java side of com.cydetra.printerlibrary.CardManager: the card reader. The card in a slot is a file in the device folder named
-// after the slot ("icc0", "psam1", "picc"): its first line is the card's answer-to-reset in hex, each further line a command and the card's answer, in hex.
+// Stand-in for the Java side of com.cydetra.printerlibrary.CardManager: the card reader.
+// The card in a slot is a file in the device folder named after the slot ("icc0", "psam1", "picc"): its first line is the card's
+// answer-to-reset in hex, each further line a command and the card's answer, in hex.
 
 namespace JavaSide.com.cydetra.printerlibrary;
 
