@@ -291,8 +291,8 @@ public class PrinterUtils : IDisposable
         }
         byte[] bytes = new byte[50];
         Manager.GetVersion(bytes);
-        // A fixed 50-byte buffer is used, so unused trailing bytes decode as NUL characters.
-        var result = System.Text.Encoding.UTF8.GetString(bytes).Trim();
+        // A fixed 50-byte buffer is used, so unused trailing bytes decode as NUL characters and are trimmed.
+        var result = System.Text.Encoding.UTF8.GetString(bytes).TrimEnd('\0').Trim();
         if (result != null)
         {
             Version = result;

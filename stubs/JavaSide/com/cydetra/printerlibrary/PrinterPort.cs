@@ -1,12 +1,14 @@
 // Stand-in for the Java side of com.cydetra.printerlibrary.PrinterPort: the printer module's power and its serial port.
 // A serial port /dev/NAME is the file NAME in the device folder: it opens only when that file exists, and what is sent on it
-// is appended to it. The printer answers a status query with its status byte (0x0c out of paper, 0 otherwise) when powered;
-// it is out of paper while the file printer-paper-out exists in the device folder.
+// is appended to it. When powered, the printer answers a status query with its status byte (0x0c out of paper, 0 otherwise)
+// and GS I with its firmware version; it is out of paper while the file printer-paper-out exists in the device folder.
 namespace JavaSide.com.cydetra.printerlibrary;
 
 public class PrinterPort
 {
     public static int full_sleep, loop, spilt;
+
+    public const string Firmware = "V1.00";
 
     static readonly object gate = new();
     static readonly Queue<byte> answers = new();
@@ -42,9 +44,11 @@ public class PrinterPort
         }
     }
 
-    /// <summary>Sends a status query and takes the printer's answer into buffer: the count of bytes, or -1.</summary>
+    /// <summary>Sends a query and takes the printer's answer into buffer: the count of bytes, or -1.</summary>
     public static int Query(byte[] query, byte[] buffer, int len)
     {
+        lock (gate)
+            answers.Clear();
         if (sendCtl(query, query.Length) < 0)
             return -1;
         return read(buffer, len);
@@ -107,7 +111,7 @@ public class PrinterPort
         }
     }
 
-    /// <summary>Sends len bytes of a control command; a powered printer answers a status query (DLE EOT, GS r, GS a) with its status byte.</summary>
+    /// <summary>Sends len bytes of a control command; a powered printer answers a status query (DLE EOT, GS r, GS a) and GS I.</summary>
     public static int sendCtl(byte[] datas, int len)
     {
         var command = datas[..Math.Min(len, datas.Length)];
@@ -116,6 +120,9 @@ public class PrinterPort
         lock (gate)
             if (powered && command.Length >= 2 && (command[0] == 0x10 && command[1] == 0x04 || command[0] == 0x1d && command[1] is 0x72 or 0x61))
                 answers.Enqueue(Status);
+            else if (powered && command.Length >= 2 && command[0] == 0x1d && command[1] == 0x49)
+                foreach (var b in System.Text.Encoding.ASCII.GetBytes(Firmware))
+                    answers.Enqueue(b);
         return len;
     }
 }
