@@ -34,6 +34,8 @@ public class NativeApi
         SaveConfig();
         // Taken at start without holding it up; until the sync returns the defaults stand.
         _ = NorneZaConfig.SyncJsonConfig().ContinueWith(t => AppConfig = t.Result, TaskContinuationOptions.OnlyOnRanToCompletion);
+        // The speech locales are asked of the device at start; Locales stays null until it answers.
+        _ = TextToSpeech.GetLocalesAsync().ContinueWith(t => Locales = t.Result, TaskContinuationOptions.OnlyOnRanToCompletion);
     }
 
     public void SaveConfig()
@@ -47,9 +49,21 @@ public class NativeApi
 
     public Task ConnectPrinter() => Task.CompletedTask;
 
-    public IEnumerable<Locale> Locales => throw new NotImplementedException();
+    public IEnumerable<Locale> Locales { get; private set; }
 
-    public Task SpeakNowAsync(string text, TTSType type) => throw new NotImplementedException();
+    /// <summary>
+    /// Speaks the text with the device's locale for the type (zhCN is zh-CN), if the device has it.
+    /// Option.TTS_Locales lists the types' locales the device has; IsSupportTTS is whether there is one.
+    /// </summary>
+    public async Task SpeakNowAsync(string text, TTSType type)
+    {
+        Locale LocaleOf(TTSType t) => Locales?.FirstOrDefault(l => l.Language + l.Country == t.ToString());
+        var had = Enum.GetValues<TTSType>().Select(LocaleOf).Where(l => l != null).ToList();
+        Option.TTS_Locales = string.Join(" ", had.Select(l => $"{l.Language}-{l.Country}"));
+        Option.IsSupportTTS = had.Count > 0;
+        if (LocaleOf(type) is Locale locale)
+            await TextToSpeech.SpeakAsync(text, new SpeechOptions { Locale = locale });
+    }
 
     public Task SendDataAsyncPrinter(string ip, byte[] data, int? port, bool close) => throw new NotImplementedException();
 
