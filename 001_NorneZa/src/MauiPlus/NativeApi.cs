@@ -85,7 +85,7 @@ public class NativeApi
         public bool EnablePrinter { get; set; }
         public string Name { get; set; }
         public string BuiltiPrinterName { get; set; }
-        public Guid DeviceID { get; set; }
+        public Guid DeviceID { get; set; } = Guid.NewGuid();
         public bool IsSupportTTS { get; set; }
         public string TTS_Locales { get; set; }
         public bool IsSupportBarcodeReader { get; set; }

@@ -76,6 +76,7 @@ namespace NorneZa
 
             // The start page is set before the bridge is created.
             webView.Source = NativeApi.Option.StartPage;
+            lastUrl = NativeApi.Option.StartPage;
 
 
             api = new NativeBridge(webView); // 初始化
