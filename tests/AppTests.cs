@@ -22,7 +22,7 @@ public class AppTests : IDisposable
     }
 
     /// <summary>Starts the app on a phone with a fresh device folder.</summary>
-    static Phone Start()
+    internal static Phone Start()
     {
         Environment.SetEnvironmentVariable("NORNEZA_DEVICE_DIR", Directory.CreateTempSubdirectory("norneza").FullName);
         return new Phone();
