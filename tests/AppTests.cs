@@ -31,7 +31,7 @@ public class AppTests : IDisposable
     static NativeApi Api => MauiProgram.Services.GetRequiredService<NativeApi>();
 
     /// <summary>Waits until the page has got <paramref name="count"/> scripts containing <paramref name="text"/>.</summary>
-    static string[] Got(Phone phone, string text, int count = 1)
+    internal static string[] Got(Phone phone, string text, int count = 1)
     {
         for (var i = 0; i < 50 && phone.PageGot.Count(s => s.Contains(text)) < count; i++)
             Thread.Sleep(100);

@@ -41,6 +41,8 @@ public class NativeApi
         SaveConfig();
         // Taken at start without holding it up; until the sync returns the defaults stand.
         _ = NorneZaConfig.SyncJsonConfig().ContinueWith(t => AppConfig = t.Result, TaskContinuationOptions.OnlyOnRanToCompletion);
+        // What the built-in printer reports (such as missing paper) goes to the page.
+        PrinterUtils.OnStatus += status => OnEvent?.Invoke(new() { { "PrinterStatus", status } });
         // The speech locales are asked of the device at start; Locales stays null until it answers.
         _ = TextToSpeech.GetLocalesAsync().ContinueWith(t => Locales = t.Result, TaskContinuationOptions.OnlyOnRanToCompletion);
     }
@@ -86,9 +88,8 @@ public class NativeApi
         {
             name = Option.BuiltiPrinterName ?? "内置escpos";
             var printer = new PrinterUtils();
-            PrinterUtils.OnStatus += status => OnEvent?.Invoke(new() { { "PrinterStatus", status } });
-            connected = await Task.Run(() => printer.Init() && !string.IsNullOrEmpty(printer.GetVersion()));
-            printer.PrinterInit(true);
+            await Task.Run(() => printer.PrinterInit(true));
+            connected = !string.IsNullOrEmpty(printer.Version);
         }
         else
         {
