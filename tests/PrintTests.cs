@@ -27,6 +27,14 @@ public class PrintTests : IDisposable
 
     static string Device(string name) => Path.Combine(Environment.GetEnvironmentVariable("NORNEZA_DEVICE_DIR"), name);
 
+    /// <summary>What the network printer got, once it ends with <paramref name="end"/>: it writes when a connection closes.</summary>
+    static byte[] NetworkPrinterGot(string end)
+    {
+        for (var i = 0; i < 50 && !(File.Exists(Device("network-printer")) && System.Text.Encoding.Latin1.GetString(File.ReadAllBytes(Device("network-printer"))).EndsWith(end)); i++)
+            Thread.Sleep(100);
+        return File.ReadAllBytes(Device("network-printer"));
+    }
+
     /// <summary>Starts the app on <paramref name="onModel"/> and taps the settings page's test print.</summary>
     static string TestPrint(string onModel, Action<Host.Phone> before = null)
     {
@@ -34,7 +42,10 @@ public class PrintTests : IDisposable
         using var phone = AppTests.Start();
         before?.Invoke(phone);
         phone.Run("tap settings_icon.png");
-        return phone.Run("tap 打印 " + onModel);
+        var screen = phone.Run("tap 打印 " + onModel);
+        for (var i = 0; i < 50 && !screen.Contains("label: 打印完成"); i++)
+            screen = phone.Run("show");
+        return screen;
     }
 
     [Fact]
@@ -47,7 +58,7 @@ public class PrintTests : IDisposable
             Api.Option.PrinterIP = "127.0.0.1";
         });
         Assert.Contains("label: 打印完成", screen);
-        var got = File.ReadAllBytes(Device("network-printer"));
+        var got = NetworkPrinterGot("\n\n\n");
         Assert.Equal([0x1D, 0x76, 0x30, 0, 48, 0], got[..6]);
         Assert.Contains("\x1B@\x1B" + "B\x03\x01" + "12345678901234567890", System.Text.Encoding.Latin1.GetString(got));
     }
@@ -73,7 +84,7 @@ public class PrintTests : IDisposable
     }
 
     [Fact]
-    public void TestPrint_Otherwise_PairedBluetoothPrinterGetsTextAndCpclLogo_NoneNamedSendsNothing()
+    public async Task TestPrint_Otherwise_PairedBluetoothPrinterGetsTextAndCpclLogo_NoneNamedSendsNothing()
     {
         TestPrint("X1", _ =>
         {
@@ -87,7 +98,7 @@ public class PrintTests : IDisposable
         Assert.Equal("蓝牙打印机", Api.Option.BuiltiPrinterName);
 
         Api.Option.Name = null;
-        Assert.False(Api.PrintBle("text").Result);
+        Assert.False(await Api.PrintBle("text"));
     }
 
     [Fact]
@@ -118,19 +129,19 @@ public class PrintTests : IDisposable
         Api.Option.EnablePrinter = true;
         Api.Option.PrinterIP = "127.0.0.1";
         phone.Run("go native://dialogs/print_raw?lines=[\"你好\\n\"]&close=true");
-        Assert.Equal("你好\n", System.Text.Encoding.GetEncoding("GB2312").GetString(File.ReadAllBytes(Device("network-printer"))));
+        Assert.Equal("你好\n", System.Text.Encoding.GetEncoding("GB2312").GetString(NetworkPrinterGot("\n")));
         Assert.Contains("\"PrinterName\":\"127.0.0.1\",\"PrinterConnected\":\"True\"", string.Concat(AppTests.Got(phone, "PrinterConnected")));
     }
 
     [Theory]
     [InlineData("12.0", "android.permission.BLUETOOTH_SCAN")]
     [InlineData("11.0", "android.permission.BLUETOOTH_ADMIN")]
-    public void BluetoothPermissions_DependOnAndroidVersion_AndAreDeclared(string android, string expected)
+    public async Task BluetoothPermissions_DependOnAndroidVersion_AndAreDeclared(string android, string expected)
     {
         Environment.SetEnvironmentVariable("NORNEZA_ANDROID_VERSION", android);
         var permissions = new BluetoothPermissions();
         Assert.Contains((expected, true), permissions.RequiredPermissions);
         Assert.Equal(4, permissions.RequiredPermissions.Length);
-        Assert.Equal(Microsoft.Maui.ApplicationModel.PermissionStatus.Granted, permissions.RequestAsync().Result);
+        Assert.Equal(Microsoft.Maui.ApplicationModel.PermissionStatus.Granted, await permissions.RequestAsync());
     }
 }
