@@ -28,7 +28,7 @@ public class AppTests : IDisposable
         return new Phone();
     }
 
-    static NativeApi Api => MauiProgram.Services.GetRequiredService<NativeApi>();
+    internal static NativeApi Api => MauiProgram.Services.GetRequiredService<NativeApi>();
 
     /// <summary>Waits until the page has got <paramref name="count"/> scripts containing <paramref name="text"/>.</summary>
     internal static string[] Got(Phone phone, string text, int count = 1)

@@ -106,6 +106,9 @@ public class SettingsTests : IDisposable
     public void SpeechTest_SpeaksFourLocalesAndShowsState()
     {
         using var phone = AppTests.Start();
+        // The device's voices are known a moment after the start.
+        for (var i = 0; i < 50 && AppTests.Api.Locales == null; i++)
+            Thread.Sleep(100);
         phone.Run("tap settings_icon.png");
         Assert.Contains("label: 语音合成 zh-CN es-ES en-US zh-HK", phone.Run("tap 不支持语音合成"));
         Assert.Equal(["zh-CN: 语音测试", "es-ES: Prueba de voz", "en-US: Voice test", "zh-HK: 语音测试"],
