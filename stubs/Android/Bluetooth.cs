@@ -5,8 +5,6 @@ namespace Android.Bluetooth
     {
         public static BluetoothAdapter DefaultAdapter { get; } = new();
 
-        public bool IsEnabled => true;
-
         public ICollection<BluetoothDevice> BondedDevices =>
             Directory.CreateDirectory(Stubs.Device.PathOf("bluetooth")).GetFiles().Select(f => new BluetoothDevice(f.FullName)).ToList();
     }
@@ -21,8 +19,6 @@ namespace Android.Bluetooth
     public class BluetoothSocket(string file) : IDisposable
     {
         public Stream OutputStream { get; private set; }
-
-        public bool IsConnected => OutputStream != null;
 
         public void Connect() => OutputStream = File.Open(file, FileMode.Append);
 

@@ -8,8 +8,6 @@ namespace Microsoft.Maui
     {
         protected MauiApplication(IntPtr handle, JniHandleOwnership ownership) : base(handle, ownership) { }
 
-        public static MauiApplication Current { get; private set; }
-
         public IServiceProvider Services { get; private set; }
 
         public IApplication Application { get; private set; }
@@ -18,7 +16,6 @@ namespace Microsoft.Maui
 
         public override void OnCreate()
         {
-            Current = this;
             IPlatformApplication.Current = this;
             Services = CreateMauiApp().Services;
             Application = Services.GetRequiredService<IApplication>();

@@ -3,7 +3,5 @@ namespace Microsoft.Maui.ApplicationModel;
 
 public static class MainThread
 {
-    public static void BeginInvokeOnMainThread(Action action) => action();
-
     public static Task InvokeOnMainThreadAsync(Func<Task> action) => action();
 }

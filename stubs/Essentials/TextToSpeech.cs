@@ -5,8 +5,6 @@ public class Locale
 {
     public string Language { get; init; }
     public string Country { get; init; }
-    public string Name { get; init; }
-    public string Id { get; init; }
 }
 
 public class SpeechOptions

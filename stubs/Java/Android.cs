@@ -36,7 +36,7 @@ namespace Android.OS
 {
     public partial class Build
     {
-        public static string Model => Stubs.Device.Setting("NORNEZA_MODEL", "H60");
+        public static string Model => Microsoft.Maui.Devices.DeviceInfo.Current.Model;
     }
 }
 

@@ -79,7 +79,7 @@ public class NativeApi
                 connected = false;
             }
         }
-        else if (Option.IsAndroidBuiltiPrinter && SunmiPrinter.Current.IsConnected())
+        else if (SunmiPrinter.Current.IsConnected())
         {
             name = "Sunmi";
             connected = true;
@@ -129,13 +129,13 @@ public class NativeApi
     /// </summary>
     public async Task SendDataAsyncPrinter(string ip, byte[] data, int? port, bool close)
     {
-        ip ??= Option.PrinterIP;
-        if (printerClient == null || printerAddress != (ip, port ?? PrinterPort))
+        var address = (ip ?? Option.PrinterIP, port ?? PrinterPort);
+        if (printerClient == null || printerAddress != address)
         {
             printerClient?.Dispose();
             printerClient = new TcpClient();
-            printerAddress = (ip, port ?? PrinterPort);
-            await printerClient.ConnectAsync(ip, port ?? PrinterPort);
+            printerAddress = address;
+            await printerClient.ConnectAsync(address.Item1, address.Item2);
         }
         try
         {
