@@ -27,7 +27,7 @@ public class PrintTests : IDisposable
 
     static string Device(string name) => Path.Combine(Environment.GetEnvironmentVariable("NORNEZA_DEVICE_DIR"), name);
 
-    /// <summary>What the network printer got, once it ends with <paramref name="end"/>: it writes when a connection closes.</summary>
+    /// <summary>What the network printer got, once it ends with <paramref name="end"/>: it writes as the bytes come.</summary>
     static byte[] NetworkPrinterGot(string end)
     {
         for (var i = 0; i < 50 && !(File.Exists(Device("network-printer")) && System.Text.Encoding.Latin1.GetString(File.ReadAllBytes(Device("network-printer"))).EndsWith(end)); i++)
@@ -102,7 +102,7 @@ public class PrintTests : IDisposable
     }
 
     [Fact]
-    public void ImageEscpos_ScalesToPaperAndSetsBlackBits_EmptyGivesEmpty()
+    public void ImageEscpos_ScalesToPaperAndSetsBlackBits_EmptyOrNoImageGivesEmpty()
     {
         using var bitmap = new SKBitmap(8, 2);
         bitmap.Erase(SKColors.White);
@@ -118,18 +118,21 @@ public class PrintTests : IDisposable
         Assert.Equal(Enumerable.Repeat((byte)0xFF, 23), raster[8..31]);
         Assert.Equal(0, raster[8 + 48 * 95 + 30]);
         Assert.Empty(api.ImageEscpos([]));
+        Assert.Equal("", api.ImageCpcl("hello"u8.ToArray()));
     }
 
     [Fact]
-    public void PrintRaw_ThroughBridge_ReachesNetworkPrinter_AndConnectPrinterReportsIt()
+    public void KeptConnection_ThenPrintRaw_ReachNetworkPrinterInOrder_AndConnectPrinterReportsIt()
     {
         using var printer = new NetworkPrinter();
         Environment.SetEnvironmentVariable("NORNEZA_MODEL", "X1");
         using var phone = AppTests.Start();
         Api.Option.EnablePrinter = true;
         Api.Option.PrinterIP = "127.0.0.1";
+        phone.Run("go native://dialogs/SendDataAsyncPrinter?data=\"G0A=\"&close=false");
+        Assert.Equal([0x1B, 0x40], NetworkPrinterGot("@"));
         phone.Run("go native://dialogs/print_raw?lines=[\"你好\\n\"]&close=true");
-        Assert.Equal("你好\n", System.Text.Encoding.GetEncoding("GB2312").GetString(NetworkPrinterGot("\n")));
+        Assert.Equal("\x1B@你好\n", System.Text.Encoding.GetEncoding("GB2312").GetString(NetworkPrinterGot("\n")));
         Assert.Contains("\"PrinterName\":\"127.0.0.1\",\"PrinterConnected\":\"True\"", string.Concat(AppTests.Got(phone, "PrinterConnected")));
     }
 

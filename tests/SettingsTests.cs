@@ -83,6 +83,8 @@ public class SettingsTests : IDisposable
 
         phone.Run("tap settings_icon.png");
         Assert.DoesNotContain("alert:", phone.Run("type 默认页面 https://handheld.example"));
+        phone.Run("tap Dev");
+        Assert.Contains("editor 默认页面: https://dev.example", phone.Run("answer 否"));
     }
 
     [Fact]

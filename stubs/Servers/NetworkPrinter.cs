@@ -22,13 +22,24 @@ public sealed class NetworkPrinter : IDisposable
             TcpClient client;
             try { client = await listener.AcceptTcpClientAsync(); }
             catch (Exception) { return; }
-            using (client)
-            {
-                var received = new MemoryStream();
-                await client.GetStream().CopyToAsync(received);
-                using var paper = File.Open(Device.PathOf("network-printer"), FileMode.Append);
-                paper.Write(received.ToArray());
-            }
+            _ = Task.Run(() => PrintAsync(client));
+        }
+    }
+
+    /// <summary>Each connection is served on its own, and what comes is printed as it comes.</summary>
+    private async Task PrintAsync(TcpClient client)
+    {
+        using (client)
+        {
+            var stream = client.GetStream();
+            var buffer = new byte[4096];
+            int read;
+            while ((read = await stream.ReadAsync(buffer)) > 0)
+                lock (listener)
+                {
+                    using var paper = File.Open(Device.PathOf("network-printer"), FileMode.Append);
+                    paper.Write(buffer, 0, read);
+                }
         }
     }
 

@@ -1,3 +1,4 @@
+using System.ComponentModel;
 using System.Text;
 using System.Text.Json;
 using System.Net.Sockets;
@@ -196,7 +197,8 @@ public class NativeApi
     /// </summary>
     private static (byte[] Bits, int WidthBytes, int Height)? BlackAndWhite(byte[] image)
     {
-        using var decoded = image is { Length: > 0 } ? SKBitmap.Decode(image) : null;
+        using var codec = image is { Length: > 0 } ? SKCodec.Create(new SKMemoryStream(image)) : null;
+        using var decoded = codec != null ? SKBitmap.Decode(codec) : null;
         if (decoded == null)
             return null;
         var height = Math.Max(1, decoded.Height * PaperDots / decoded.Width);
@@ -213,9 +215,21 @@ public class NativeApi
         return (bits, widthBytes, height);
     }
 
-    public class ConfigOption
+    public class ConfigOption : INotifyPropertyChanged
     {
-        public string StartPage { get; set; }
+        public event PropertyChangedEventHandler PropertyChanged;
+        private string startPage;
+        public string StartPage
+        {
+            get => startPage;
+            set
+            {
+                if (startPage == value)
+                    return;
+                startPage = value;
+                PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(StartPage)));
+            }
+        }
         public bool DispatchKeyEvent { get; set; }
         public Guid Guid { get; set; } = Guid.NewGuid();
         public BlePrinterType PrinterType { get; set; }
