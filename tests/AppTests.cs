@@ -11,6 +11,7 @@ public class AppTests : IDisposable
 {
     readonly string dir = Environment.GetEnvironmentVariable("NORNEZA_DEVICE_DIR");
     readonly string model = Environment.GetEnvironmentVariable("NORNEZA_MODEL");
+    readonly string android = Environment.GetEnvironmentVariable("NORNEZA_ANDROID_VERSION");
 
     /// <summary>A model without the built-in USB printer, so that these tests do not depend on it.</summary>
     public AppTests() => Environment.SetEnvironmentVariable("NORNEZA_MODEL", "X1");
@@ -19,6 +20,7 @@ public class AppTests : IDisposable
     {
         Environment.SetEnvironmentVariable("NORNEZA_DEVICE_DIR", dir);
         Environment.SetEnvironmentVariable("NORNEZA_MODEL", model);
+        Environment.SetEnvironmentVariable("NORNEZA_ANDROID_VERSION", android);
     }
 
     /// <summary>Starts the app on a phone with a fresh device folder.</summary>
@@ -85,10 +87,24 @@ public class AppTests : IDisposable
     [Fact]
     public void Broadcast_ReachesPage_NotWhilePaused()
     {
+        // Android 14 takes a receiver for the scanner app's broadcasts only when it is exported.
+        Environment.SetEnvironmentVariable("NORNEZA_ANDROID_VERSION", "14.0");
         using var phone = Start();
         Assert.Contains("e.data=\"4711\"", phone.Run("broadcast com.sunmi.scanner.ACTION_DATA_CODE_RECEIVED data 4711"));
-        phone.Run("pause");
+        Assert.DoesNotContain("error:", phone.Run("pause"));
         Assert.DoesNotContain("4712", phone.Run("broadcast com.sunmi.scanner.ACTION_DATA_CODE_RECEIVED data 4712"));
+    }
+
+    [Fact]
+    public void Broadcast_ReachesSettingsOnlyWhileShown_ThenMainPageAgain()
+    {
+        using var phone = Start();
+        phone.Run("tap settings_icon.png");
+        Assert.Contains("label: 4711", phone.Run("broadcast com.sunmi.scanner.ACTION_DATA_CODE_RECEIVED data 4711"));
+        phone.Run("back");
+        Api.Option.IsSupportBarcodeReader = false;
+        Assert.Contains("e.data=\"4712\"", phone.Run("broadcast com.sunmi.scanner.ACTION_DATA_CODE_RECEIVED data 4712"));
+        Assert.False(Api.Option.IsSupportBarcodeReader);
     }
 
     [Theory]
@@ -110,7 +126,7 @@ public class AppTests : IDisposable
         Api.Option.DispatchKeyEvent = on;
         Api.SaveConfig();
         using var phone = new Phone();
-        Assert.Equal(on, phone.Run("keys 1 2 3 4 5 Enter").Contains("e.data=\"12345\""));
+        Assert.Equal(on, phone.Run("keys 1 2 ShiftLeft 3 4 5 Enter").Contains("e.data=\"12345\""));
     }
 
     [Fact]

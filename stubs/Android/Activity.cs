@@ -22,7 +22,15 @@ namespace Android.App
 
         public virtual bool DispatchKeyEvent(KeyEvent e) => false;
 
+        /// <summary>From Android 14 on, a receiver for other apps' broadcasts must say whether it is exported.</summary>
         public Intent RegisterReceiver(BroadcastReceiver receiver, IntentFilter filter)
+        {
+            if (Microsoft.Maui.Devices.DeviceInfo.Version.Major >= 14)
+                throw new Java.Lang.SecurityException("One of RECEIVER_EXPORTED or RECEIVER_NOT_EXPORTED should be specified");
+            return RegisterReceiver(receiver, filter, ReceiverFlags.Exported);
+        }
+
+        public Intent RegisterReceiver(BroadcastReceiver receiver, IntentFilter filter, ReceiverFlags flags)
         {
             lock (receivers)
                 receivers.Add((receiver, filter));
@@ -32,7 +40,8 @@ namespace Android.App
         public void UnregisterReceiver(BroadcastReceiver receiver)
         {
             lock (receivers)
-                receivers.RemoveAll(r => r.Receiver == receiver);
+                if (receivers.RemoveAll(r => r.Receiver == receiver) == 0)
+                    throw new Java.Lang.IllegalArgumentException("Receiver not registered");
         }
 
         /// <summary>Delivers the intent to each receiver registered for its action.</summary>

@@ -1,4 +1,4 @@
-// Stand-in for Android.Content's BroadcastReceiver, Intent (with string extras) and IntentFilter.
+// Stand-in for Android.Content's BroadcastReceiver, Intent (with string extras), IntentFilter and the receiver flags.
 namespace Android.Content
 {
     public abstract class BroadcastReceiver : Java.Lang.Object
@@ -21,6 +21,12 @@ namespace Android.Content
         }
 
         public string GetStringExtra(string name) => extras.GetValueOrDefault(name);
+    }
+
+    [Flags]
+    public enum ReceiverFlags
+    {
+        Exported = 2,
     }
 
     public class IntentFilter(string action)

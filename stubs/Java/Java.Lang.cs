@@ -66,3 +66,7 @@ public interface IRunnable : IJavaObject, IJavaPeerable
 }
 
 public class InterruptedException : System.Exception { }
+
+public class SecurityException(string message) : System.Exception(message) { }
+
+public class IllegalArgumentException(string message) : System.Exception(message) { }

@@ -135,23 +135,21 @@ public class PrinterUtils : IDisposable
 
 
             //打开串口，后面数字为波特率，默认为115200（根据需求调整）
-            if (!Manager.OpenPort(devpath, 115200))
+            if (!(opened = Manager.OpenPort(devpath, 115200)))
             {
                 // The fallback walks the fixed list in order and stops at the first port that
                 // opens. The preferred path may be tried a second time here.
                 foreach (var path in nameList)
                 {
                     {
-                        if (Manager.OpenPort(path, 115200))
+                        if (opened = Manager.OpenPort(path, 115200))
                         {
                             break;
                         }
                     }
                 }
             }
-            // This is set to true once the manager exists, even when every OpenPort attempt
-            // failed. So a true result only means power-on was tried, not that a port is open.
-            opened = true;
+            // opened is true only when one of the OpenPort attempts above succeeded.
         }
         return opened;
     }

@@ -48,6 +48,7 @@ public partial class ConfigPage : ContentPage
     }
 
     private bool _isBusy;
+    private int testRuns;
     public bool isBusy
     {
         get => _isBusy; set
@@ -176,8 +177,6 @@ public partial class ConfigPage : ContentPage
         }
 
         scanResultLabel.Text = "扫码";
-        // This subscribes to a static event; the finalizer removes the handler.
-        AndroidBroadcastReceiver.OnBroadcastReceived += OnBroadcastReceived;
 
         TTS_info = NativeApi.Option.IsSupportTTS ? "语音合成 " + NativeApi.Option.TTS_Locales : "不支持语音合成";
         BleName = $"{NativeApi.Option.Name ?? NativeApi.Option.BuiltiPrinterName} ({NativeApi.Option.PrinterType})";
@@ -206,19 +205,35 @@ public partial class ConfigPage : ContentPage
         isFirstLoad = false;
     }
 
+    // The receiver event is static and would keep a closed page alive, so the handler is attached
+    // only while the page is shown.
+    protected override void OnAppearing()
+    {
+        base.OnAppearing();
+        AndroidBroadcastReceiver.OnBroadcastReceived += OnBroadcastReceived;
+    }
+
+    protected override void OnDisappearing()
+    {
+        AndroidBroadcastReceiver.OnBroadcastReceived -= OnBroadcastReceived;
+        base.OnDisappearing();
+    }
+
     private async void OnTestClicked(object sender, EventArgs e)
     {
         if (isBusy)
             return;
         isBusy = true;
+        var run = ++testRuns;
         var orgtext = TestPrintLabel;
         Info = "打印中...";
         TestPrintLabel = "打印中...";
         // Backstop that clears the busy flag after 5000 ms, so the button unlocks even if a print
-        // call below never returns. The normal path at the end of the method also clears it.
+        // call below never returns. The normal path at the end of the method also clears it. It
+        // leaves a later test's flag alone, and sets it on the UI thread.
         _ = Task.Run(async () =>
           {
-              await Task.Delay(5000); isBusy = false;
+              await Task.Delay(5000); Dispatcher.Dispatch(() => { if (run == testRuns) isBusy = false; });
           });
 
         // Network printing needs both the advanced printer mode and a non-blank IP. Otherwise the
@@ -234,6 +249,8 @@ public partial class ConfigPage : ContentPage
         }
         else
         {
+            // A connection found by an earlier test must not skip Bluetooth for this one.
+            AndroidInterPrinterIsConnected = false;
             if (NativeApi.Option.IsAndroidBuiltiPrinter)
             {
                 // The Sunmi path is taken either when Sunmi is selected or when the device model

@@ -8,6 +8,7 @@ using Android.Content.PM;
 using Android.OS;
 using Android.Runtime;
 using Android.Views;
+using AndroidX.Core.Content;
 using MauiPlus;
 
 namespace NorneZa
@@ -47,33 +48,34 @@ namespace NorneZa
             try
             {
                 // Each action is registered in its own try so that one failing registration does
-                // not stop the later ones.
-                RegisterReceiver(receiver, new IntentFilter("es.app1.code"));
+                // not stop the later ones. The scans come from the scanner's app, so the receiver is
+                // exported; Android 14 refuses a receiver for such broadcasts that does not say so.
+                ContextCompat.RegisterReceiver(this, receiver, new IntentFilter("es.app1.code"), ContextCompat.ReceiverExported);
             }
             catch { }
 
             try
 
             {
-                RegisterReceiver(receiver, new IntentFilter("com.sunmi.scanner.ACTION_DATA_CODE_RECEIVED"));
+                ContextCompat.RegisterReceiver(this, receiver, new IntentFilter("com.sunmi.scanner.ACTION_DATA_CODE_RECEIVED"), ContextCompat.ReceiverExported);
             }
             catch { }
 
             try
             {
-                RegisterReceiver(receiver, new IntentFilter("com.scanner.result"));
+                ContextCompat.RegisterReceiver(this, receiver, new IntentFilter("com.scanner.result"), ContextCompat.ReceiverExported);
             }
             catch { }
 
             try
             {
-                RegisterReceiver(receiver, new IntentFilter("scan.rcv.message"));
+                ContextCompat.RegisterReceiver(this, receiver, new IntentFilter("scan.rcv.message"), ContextCompat.ReceiverExported);
             }
             catch { }
 
             try
             {
-                RegisterReceiver(receiver, new IntentFilter("com.honeywell.scan.broadcast"));
+                ContextCompat.RegisterReceiver(this, receiver, new IntentFilter("com.honeywell.scan.broadcast"), ContextCompat.ReceiverExported);
             }
             catch { }
 
@@ -88,8 +90,8 @@ namespace NorneZa
         {
             IsOnResume = false;
             // Registration happens in every OnResume, so unregistering here keeps the pairs
-            // balanced across pause and resume cycles.
-            UnregisterReceiver(receiver);
+            // balanced across pause and resume cycles. It throws when every registration failed.
+            try { UnregisterReceiver(receiver); } catch { }
             if (NativeApi.PrinterIntUsb.Contains(DeviceInfo.Current.Model))
             {
                 printerUtils?.Dispose();
@@ -109,8 +111,9 @@ namespace NorneZa
                     receiver?.OnReceive(inputBuffer.ToString());
                     inputBuffer.Clear();
                 }
-                else
+                else if (e.UnicodeChar != 0)
                 {
+                    // Keys that type no character, such as Shift, add nothing.
                     inputBuffer.Append((char)e.UnicodeChar);
                 }
             }

@@ -82,7 +82,6 @@ namespace NorneZa
             api = new NativeBridge(webView); // 初始化
             NativeApi.OnEvent += OnEvent;
             api.AddTarget("dialogs", NativeApi, "native://");
-            AndroidBroadcastReceiver.OnBroadcastReceived += OnBroadcastReceived;
             // The wedge setting is copied once here, when the page is constructed.
             AndroidBroadcastReceiver.DispatchKeyEvent = NativeApi.Option.DispatchKeyEvent;
             // Navigated fires on every navigation, but OnMauiPlusReady only acts while isFristLoad
@@ -97,9 +96,16 @@ namespace NorneZa
         protected override void OnAppearing()
         {
             base.OnAppearing();
+            // The receiver event is static, so the handler is attached only while the page is shown.
+            AndroidBroadcastReceiver.OnBroadcastReceived += OnBroadcastReceived;
             if (NativeApi.Option.DispatchKeyEvent == true)
             {
             }
+        }
+        protected override void OnDisappearing()
+        {
+            AndroidBroadcastReceiver.OnBroadcastReceived -= OnBroadcastReceived;
+            base.OnDisappearing();
         }
         private void OnBroadcastReceived(string value)
         {
@@ -190,6 +196,9 @@ namespace NorneZa
             {
                 return;
             }
+            // Cleared before the waits, so a second navigation within them does not send the ready
+            // message and connect the printer again.
+            isFristLoad = false;
             // Waits a second after navigation, then sends the ready message with the user agent
             // and the Guid.
             await Task.Delay(1000);
@@ -200,9 +209,7 @@ namespace NorneZa
                 { "Guid", NativeApi.Option.Guid.ToString()}
             };
             api?.sendEvent($"broadcast", post);
-            // The flag is cleared only after sending, and the printer connects another second
-            // later.
-            isFristLoad = false;
+            // The printer connects another second later.
             await Task.Delay(1000);
             await NativeApi.ConnectPrinter();
         }
