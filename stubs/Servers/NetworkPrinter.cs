@@ -8,6 +8,9 @@ public sealed class NetworkPrinter : IDisposable
 {
     private readonly TcpListener listener;
 
+    /// <summary>Done when every connection so far has been printed.</summary>
+    private Task printed = Task.CompletedTask;
+
     public NetworkPrinter(int port = 9100)
     {
         listener = new TcpListener(IPAddress.Loopback, port);
@@ -22,24 +25,37 @@ public sealed class NetworkPrinter : IDisposable
             TcpClient client;
             try { client = await listener.AcceptTcpClientAsync(); }
             catch (Exception) { return; }
-            _ = Task.Run(() => PrintAsync(client));
+            var earlier = printed;
+            var done = new TaskCompletionSource();
+            printed = done.Task;
+            _ = Task.Run(() => PrintAsync(client, earlier, done));
         }
     }
 
-    /// <summary>Each connection is served on its own, and what comes is printed as it comes.</summary>
-    private async Task PrintAsync(TcpClient client)
+    /// <summary>
+    /// Each connection is served on its own, and what comes is printed as it comes; as on a printer,
+    /// one job prints at a time, in the order the connections came.
+    /// </summary>
+    private async Task PrintAsync(TcpClient client, Task earlier, TaskCompletionSource done)
     {
-        using (client)
+        try
         {
-            var stream = client.GetStream();
-            var buffer = new byte[4096];
-            int read;
-            while ((read = await stream.ReadAsync(buffer)) > 0)
-                lock (listener)
+            using (client)
+            {
+                await earlier;
+                var stream = client.GetStream();
+                var buffer = new byte[4096];
+                int read;
+                while ((read = await stream.ReadAsync(buffer)) > 0)
                 {
                     using var paper = File.Open(Device.PathOf("network-printer"), FileMode.Append);
                     paper.Write(buffer, 0, read);
                 }
+            }
+        }
+        finally
+        {
+            done.SetResult();
         }
     }
 
