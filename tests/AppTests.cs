@@ -7,21 +7,10 @@ using Xunit;
 namespace Tests;
 
 [Collection("device")]
-public class AppTests : IDisposable
+public class AppTests : RestoresDeviceSettings
 {
-    readonly string dir = Environment.GetEnvironmentVariable("NORNEZA_DEVICE_DIR");
-    readonly string model = Environment.GetEnvironmentVariable("NORNEZA_MODEL");
-    readonly string android = Environment.GetEnvironmentVariable("NORNEZA_ANDROID_VERSION");
-
     /// <summary>A model without the built-in USB printer, so that these tests do not depend on it.</summary>
     public AppTests() => Environment.SetEnvironmentVariable("NORNEZA_MODEL", "X1");
-
-    public void Dispose()
-    {
-        Environment.SetEnvironmentVariable("NORNEZA_DEVICE_DIR", dir);
-        Environment.SetEnvironmentVariable("NORNEZA_MODEL", model);
-        Environment.SetEnvironmentVariable("NORNEZA_ANDROID_VERSION", android);
-    }
 
     /// <summary>Starts the app on a phone with a fresh device folder.</summary>
     internal static Phone Start()

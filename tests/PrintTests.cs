@@ -10,19 +10,8 @@ using Xunit;
 namespace Tests;
 
 [Collection("device")]
-public class PrintTests : IDisposable
+public class PrintTests : RestoresDeviceSettings
 {
-    readonly string dir = Environment.GetEnvironmentVariable("NORNEZA_DEVICE_DIR");
-    readonly string model = Environment.GetEnvironmentVariable("NORNEZA_MODEL");
-    readonly string version = Environment.GetEnvironmentVariable("NORNEZA_ANDROID_VERSION");
-
-    public void Dispose()
-    {
-        Environment.SetEnvironmentVariable("NORNEZA_DEVICE_DIR", dir);
-        Environment.SetEnvironmentVariable("NORNEZA_MODEL", model);
-        Environment.SetEnvironmentVariable("NORNEZA_ANDROID_VERSION", version);
-    }
-
     static NativeApi Api => MauiProgram.Services.GetRequiredService<NativeApi>();
 
     static string Device(string name) => Path.Combine(Environment.GetEnvironmentVariable("NORNEZA_DEVICE_DIR"), name);

@@ -5,20 +5,9 @@ using Xunit;
 namespace Tests;
 
 [Collection("device")]
-public class SettingsTests : IDisposable
+public class SettingsTests : RestoresDeviceSettings
 {
-    readonly string dir = Environment.GetEnvironmentVariable("NORNEZA_DEVICE_DIR");
-    readonly string model = Environment.GetEnvironmentVariable("NORNEZA_MODEL");
-    readonly string configUrl = Environment.GetEnvironmentVariable("NORNEZA_CONFIG_URL");
-
     public SettingsTests() => Environment.SetEnvironmentVariable("NORNEZA_MODEL", "X1");
-
-    public void Dispose()
-    {
-        Environment.SetEnvironmentVariable("NORNEZA_DEVICE_DIR", dir);
-        Environment.SetEnvironmentVariable("NORNEZA_MODEL", model);
-        Environment.SetEnvironmentVariable("NORNEZA_CONFIG_URL", configUrl);
-    }
 
     [Fact]
     public void Config_FirstMatchWins_SetUpdatesOrAppends_RemoveTakesFirst()
