@@ -314,7 +314,7 @@ public partial class ConfigPage : ContentPage
         Info = "打印完成";
         TestPrintLabel = orgtext;
         isBusy = false;
-        OnEventTig();
+        RefreshBleNameAndSave();
     }
 
     private async Task<byte[]> ImageEscpos()
@@ -367,15 +367,15 @@ public partial class ConfigPage : ContentPage
 
     private List<byte> Testdata()
     {
-        List<byte> draw2PxPoint = new List<byte>();
+        List<byte> data = new List<byte>();
 
-        draw2PxPoint.AddRange(Encoding.GetEncoding("GB2312").GetBytes(
+        data.AddRange(Encoding.GetEncoding("GB2312").GetBytes(
         "测试打印" + "\r\n" + "123456789" + "\r\n" + "字符 ñ Ñ á é í ó ú Á É Í Ó Ú" + "\r\n" + "\r\n" + "\r\n"
         ));
-        return draw2PxPoint;
+        return data;
     }
 
-    private async void OpenConfigPage(object sender, EventArgs e)
+    private async void OpenBleConfigPage(object sender, EventArgs e)
     {
         NativeApi.Option.IsFirstload = false;
         await ShowBluetoothAlert();
@@ -458,7 +458,7 @@ public partial class ConfigPage : ContentPage
             await NativeApi.SpeakNowAsync("语音测试", TTSType.zhHK);
         }
         TTS_info = NativeApi.Option.IsSupportTTS ? "语音合成 " + NativeApi.Option.TTS_Locales : "不支持语音合成";
-        OnEventTig();
+        RefreshBleNameAndSave();
         Info = "语言测试完成";
     }
 
@@ -476,7 +476,7 @@ public partial class ConfigPage : ContentPage
         NativeApi.SaveConfig();
     }
 
-    private void OnEventTig()
+    private void RefreshBleNameAndSave()
     {
         // The configured device Name takes precedence; BuiltiPrinterName shows only when Name is
         // null.

@@ -31,21 +31,21 @@ namespace NorneZa
 
         private string lastUrl;
         private bool showToolBar = false;
-        public bool isFristLoad
+        public bool isFirstLoad
         {
-            get => _isFristLoad;
+            get => _isFirstLoad;
             set
             {
-                if (_isFristLoad == value)
+                if (_isFirstLoad == value)
                 {
                     return;
                 }
 
-                _isFristLoad = value;
-                OnPropertyChanged(nameof(isFristLoad));
+                _isFirstLoad = value;
+                OnPropertyChanged(nameof(isFirstLoad));
             }
         }
-        private bool _isFristLoad = true;
+        private bool _isFirstLoad = true;
         public bool isBusy
         {
             get => _isBusy;
@@ -84,7 +84,7 @@ namespace NorneZa
             api.AddTarget("dialogs", NativeApi, "native://");
             // The wedge setting is copied once here, when the page is constructed.
             AndroidBroadcastReceiver.DispatchKeyEvent = NativeApi.Option.DispatchKeyEvent;
-            // Navigated fires on every navigation, but OnMauiPlusReady only acts while isFristLoad
+            // Navigated fires on every navigation, but OnMauiPlusReady only acts while isFirstLoad
             // is set.
             webView.Navigated +=  (s, e) =>
             {
@@ -124,7 +124,7 @@ namespace NorneZa
                 lastUrl = NativeApi.Option.StartPage;
                 // Setting this flag again makes the next Navigated repeat the ready handshake and
                 // printer connection.
-                isFristLoad = true;
+                isFirstLoad = true;
             }
             catch
             {
@@ -141,7 +141,7 @@ namespace NorneZa
             var configPage = new ConfigPage();
             configPage.Disappearing += OnConfigPageDisappearing;//刷新
             configPage.OnEvent = OnEvent;
-            configPage.OnBroadcastTest = TestBrocas;
+            configPage.OnBroadcastTest = TestBroadcast;
             await Navigation.PushAsync(configPage);
         }
 
@@ -152,14 +152,14 @@ namespace NorneZa
         /// <param name="e"></param>
         private void testBar_Clicked(object sender, EventArgs e)
         {
-            TestBrocas();
+            TestBroadcast();
         }
 
         /// <summary>
         /// Sends a random barcode from 1 to 1000 as a broadcast and returns it. It also shows the
         /// test button.
         /// </summary>
-        private string TestBrocas()
+        private string TestBroadcast()
         {
             showToolBar = true;
             testBar.IsVisible = showToolBar;
@@ -192,13 +192,13 @@ namespace NorneZa
         private async void OnMauiPlusReady()
         {
             // Runs once per start-page load, and RefreshPage re-arms it.
-            if (!isFristLoad)
+            if (!isFirstLoad)
             {
                 return;
             }
             // Cleared before the waits, so a second navigation within them does not send the ready
             // message and connect the printer again.
-            isFristLoad = false;
+            isFirstLoad = false;
             // Waits a second after navigation, then sends the ready message with the user agent
             // and the Guid.
             await Task.Delay(1000);
