@@ -48,7 +48,7 @@ public class PrinterUtils : IDisposable
         byte[] bytes = new byte[50];
         // The result is true only when the status read reports one byte and that byte equals 0x0c.
         // If the read fails or returns some other length, the paper is treated as present.
-        return ESC.Instance.GetStatusInfo(bytes, 50) == 1 && ((bytes[0] & 0xff) == 0x0c);
+        return ESC.Instance.GetStatusInfo(bytes, 50) == 1 && bytes[0] == 0x0c;
     }
 
     public void GetStatus()

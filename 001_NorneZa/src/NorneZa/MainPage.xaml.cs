@@ -208,7 +208,7 @@ namespace NorneZa
                 {"UserAgent",webView.UserAgent},
                 { "Guid", NativeApi.Option.Guid.ToString()}
             };
-            api?.sendEvent($"broadcast", post);
+            api?.sendEvent("broadcast", post);
             // The printer connects another second later.
             await Task.Delay(1000);
             await NativeApi.ConnectPrinter();
@@ -250,8 +250,7 @@ public class NativeApi
 }";
 
             // 动态编译
-            var instance = DynamicCompiler.CompileAndLoad(code, "NativeApi");
-            return instance;
+            return DynamicCompiler.CompileAndLoad(code, "NativeApi");
         }
      
     }
